@@ -1,0 +1,27 @@
+using System.Web.Mvc;
+using MvcDI.Models;
+
+namespace MvcDI.Controllers
+{
+    public class CustomerController : Controller
+    {
+        ICustomer _customer;
+
+        /// <summary>
+        /// Unity supplies the ICustomer implementation when it builds this controller, so no
+        /// parameterless constructor is needed.
+        /// </summary>
+        public CustomerController(ICustomer customer)
+        {
+            _customer = customer;
+        }
+
+        public ActionResult ViewCustomer()
+        {
+            var objCustomerList = this._customer.LoadCustomers();
+            ViewData["custList"] = objCustomerList;
+
+            return View();
+        }
+    }
+}
