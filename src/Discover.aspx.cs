@@ -1,5 +1,6 @@
 using System;
 using System.Web.Mvc;
+using Unity;
 
 namespace MvcDI
 {
@@ -24,7 +25,7 @@ namespace MvcDI
             * 3 Register Builder Control Factory object
             * 4 Register Type to unity container  
             */
-            var objContainer = new Microsoft.Practices.Unity.UnityContainer();
+            var objContainer = new Unity.UnityContainer();
             var objContollerFactory = new UnityFactory(objContainer);
             // The factory has to be in place before any controller is created. Application_Start
             // runs once, before the first request.

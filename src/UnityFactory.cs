@@ -1,6 +1,6 @@
 using System;
 using System.Web.Mvc;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace MvcDI
 {
@@ -19,7 +19,7 @@ namespace MvcDI
         /// MVC calls this once per request after it finds the controller type. Unity builds the
         /// controller and fills its constructor arguments from the registered types.
         /// </summary>
-        protected override IController GetControllerInstance(Type controllerType)
+        protected override IController GetControllerInstance(System.Web.Routing.RequestContext requestContext, Type controllerType)
         {
             // A null type means no controller matched the request.
             if (controllerType == null)
