@@ -1,0 +1,1 @@
+<%@ Application Inherits="MvcDI.MvcApplication" %>
