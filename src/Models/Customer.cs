@@ -12,8 +12,8 @@ namespace MvcDI.Models
             IList<CustomerEntity> objCustList = new List<CustomerEntity>();
 
             objCustList.Add(new CustomerEntity("ID101", "Anil", "Paris"));
-            objCustList.Add(new CustomerEntity("ID101", "Sunil", "Bangalore"));
-            objCustList.Add(new CustomerEntity("ID101", "Roy", "London"));
+            objCustList.Add(new CustomerEntity("ID102", "Sunil", "Bangalore"));
+            objCustList.Add(new CustomerEntity("ID103", "Roy", "London"));
 
             return objCustList;
         }
