@@ -18,8 +18,7 @@ namespace MvcDI.Controllers
 
         public ActionResult ViewCustomer()
         {
-            var objCustomerList = this._customer.LoadCustomers();
-            ViewData["custList"] = objCustomerList;
+            ViewData["custList"] = this._customer.LoadCustomers();
 
             return View();
         }
